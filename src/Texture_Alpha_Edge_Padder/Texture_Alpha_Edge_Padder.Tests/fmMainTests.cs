@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -127,6 +128,34 @@ namespace Texture_Alpha_Edge_Padder.Tests {
 			Assert.AreEqual(DragDropEffects.Copy, fm.Enter(png, Texture("b.png", Color.Blue)));
 			Assert.AreEqual(DragDropEffects.None, fm.Enter(png, Path.Combine(dir, "a.txt")));
 			Assert.AreEqual(DragDropEffects.None, fm.Enter(png, folder));
+		}
+
+		[Test]
+		public void AboutShowsVersionAndDisclaimer() {
+			string version = null;
+			string disclaimer = null;
+			EventHandler readAndClose = delegate {
+				foreach (Form open in Application.OpenForms) {
+					if (open is fmAbout) {
+						version = open.Controls["txtVersion"].Text;
+						disclaimer = open.Controls["txtDisclaimer"].Text;
+						open.Close();
+						break;
+					}
+				}
+			};
+			Application.Idle += readAndClose;
+			try {
+				typeof(fmMain).GetMethod("btnAbout_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fm, new object[] { fm, EventArgs.Empty });
+			} finally {
+				Application.Idle -= readAndClose;
+			}
+
+			Assert.AreEqual("Version: 1.0.0.0", version);
+			StringAssert.Contains("without warranty", disclaimer);
+			FileVersionInfo program = FileVersionInfo.GetVersionInfo(typeof(fmMain).Assembly.Location);
+			Assert.AreEqual("Texture Alpha Edge Padder", program.ProductName);
+			Assert.IsNotEmpty(program.LegalCopyright);
 		}
 	}
 }
