@@ -17,13 +17,13 @@ namespace Texture_Alpha_Edge_Padder.Tests {
 				return new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
 			}
 
-			public DragDropEffects Enter(params string[] files) {
+			public DragDropEffects EnterFiles(params string[] files) {
 				DragEventArgs e = Files(files);
 				OnDragEnter(e);
 				return e.Effect;
 			}
 
-			public string Drop(params string[] files) {
+			public string DropFiles(params string[] files) {
 				OnDragDrop(Files(files));
 				BackgroundWorker paddingTask = (BackgroundWorker)typeof(fmMain).GetField("paddingTask", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
 				for (int i = 0; i < 6000 && (paddingTask.IsBusy || !Controls["btnPicker"].Enabled); i++) {
@@ -75,7 +75,7 @@ namespace Texture_Alpha_Edge_Padder.Tests {
 
 		[Test]
 		public void DroppedTexturesArePadded() {
-			string status = fm.Drop(Texture("a.png", Color.Red), Texture("b.png", Color.Blue));
+			string status = fm.DropFiles(Texture("a.png", Color.Red), Texture("b.png", Color.Blue));
 
 			Assert.AreEqual("Finished!", status);
 			Assert.IsTrue(File.Exists(Path.Combine(dir, "b-padded.png")));
@@ -89,11 +89,11 @@ namespace Texture_Alpha_Edge_Padder.Tests {
 		[Test]
 		public void PaddingWidthsReachDifferentDistances() {
 			Assert.IsTrue(((RadioButton)fm.Controls.Find("rdbHalf", true)[0]).Checked);
-			fm.Drop(Texture("half.png", Color.Red));
+			fm.DropFiles(Texture("half.png", Color.Red));
 			((RadioButton)fm.Controls.Find("rdbPixel", true)[0]).Checked = true;
-			fm.Drop(Texture("pixel.png", Color.Red));
+			fm.DropFiles(Texture("pixel.png", Color.Red));
 			((RadioButton)fm.Controls.Find("rdbEntire", true)[0]).Checked = true;
-			fm.Drop(Texture("entire.png", Color.Red));
+			fm.DropFiles(Texture("entire.png", Color.Red));
 
 			int pixel = Reach(Path.Combine(dir, "pixel-padded.png"));
 			int half = Reach(Path.Combine(dir, "half-padded.png"));
@@ -108,13 +108,13 @@ namespace Texture_Alpha_Edge_Padder.Tests {
 			string path = Path.Combine(dir, "notes.png");
 			File.WriteAllText(path, "not an image");
 
-			Assert.AreEqual("Failed!", fm.Drop(path));
+			Assert.AreEqual("Failed!", fm.DropFiles(path));
 			Assert.IsFalse(File.Exists(Path.Combine(dir, "notes-padded.png")));
 		}
 
 		[Test]
 		public void NameWithoutPngEndingKeepsFullName() {
-			fm.Drop(Texture("wall.PNG", Color.Red));
+			fm.DropFiles(Texture("wall.PNG", Color.Red));
 
 			Assert.IsTrue(File.Exists(Path.Combine(dir, "wall.PNG-padded.png")));
 		}
@@ -125,9 +125,9 @@ namespace Texture_Alpha_Edge_Padder.Tests {
 			string folder = Path.Combine(dir, "folder.png");
 			Directory.CreateDirectory(folder);
 
-			Assert.AreEqual(DragDropEffects.Copy, fm.Enter(png, Texture("b.png", Color.Blue)));
-			Assert.AreEqual(DragDropEffects.None, fm.Enter(png, Path.Combine(dir, "a.txt")));
-			Assert.AreEqual(DragDropEffects.None, fm.Enter(png, folder));
+			Assert.AreEqual(DragDropEffects.Copy, fm.EnterFiles(png, Texture("b.png", Color.Blue)));
+			Assert.AreEqual(DragDropEffects.None, fm.EnterFiles(png, Path.Combine(dir, "a.txt")));
+			Assert.AreEqual(DragDropEffects.None, fm.EnterFiles(png, folder));
 		}
 
 		[Test]
