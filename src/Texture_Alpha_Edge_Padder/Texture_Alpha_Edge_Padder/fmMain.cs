@@ -80,13 +80,13 @@ namespace Texture_Alpha_Edge_Padder {
 						paddingTask.ReportProgress(50);
 					}
 
-					Color originalPix;
+					Color paddPix;
 					for (int x = 0; x < width; x++) {
 						for (int y = 0; y < height; y++) {
-							originalPix = padd.GetPixel(x, y);
-							if (originalPix.A != 0) {
+							paddPix = padd.GetPixel(x, y);
+							if (paddPix.A != 0) {
 								if (original.GetPixel(x, y).A == 0) {
-									padd.SetPixel(x, y, Color.FromArgb(0, originalPix.R, originalPix.G, originalPix.B));
+									padd.SetPixel(x, y, Color.FromArgb(0, paddPix.R, paddPix.G, paddPix.B));
 								}
 							}
 						}
@@ -147,14 +147,14 @@ namespace Texture_Alpha_Edge_Padder {
 				return;
 			}
 
-			bool onlyPNG = false;
+			bool otherThanPNG = false;
 			for (int i = 0; i < files.Length; i++) {
 				if (!files[i].EndsWith(".png") || (File.GetAttributes(files[i]) & FileAttributes.Directory) == FileAttributes.Directory) {
-					onlyPNG = true;
+					otherThanPNG = true;
 					break;
 				}
 			}
-			if (!onlyPNG && !paddingTask.IsBusy && e.Data.GetDataPresent(DataFormats.FileDrop)) {
+			if (!otherThanPNG && !paddingTask.IsBusy && e.Data.GetDataPresent(DataFormats.FileDrop)) {
 				e.Effect = DragDropEffects.Copy;
 			}
 		}
