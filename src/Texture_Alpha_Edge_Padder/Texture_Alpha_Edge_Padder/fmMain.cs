@@ -72,7 +72,7 @@ namespace Texture_Alpha_Edge_Padder {
 							for (int y = 0; y < height; y++) {
 								curPix = temp.GetPixel(x, y);
 								if (padd.GetPixel(x, y).A == 0 && curPix.A != 0) {
-									padd.SetPixel(x, y, Color.FromArgb(curPix.A, curPix.R, curPix.G, curPix.B));
+									padd.SetPixel(x, y, curPix);
 								}
 							}
 						}
